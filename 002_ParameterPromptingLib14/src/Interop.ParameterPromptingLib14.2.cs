@@ -226,6 +226,28 @@ namespace ParameterPromptingLib14 {
     }
 
     /// <summary>
+    /// ISCRField, ISCRFields and ISCRPropertyBag are only passed on as property values here, so
+    /// they declare no members.
+    /// </summary>
+    [ComImport()]
+    [Guid("B0FFA59B-6EC0-4B49-8CB2-A2E40633088D")]
+    [TypeLibType(((short)(0x1040)))]
+    public interface ISCRField {
+    }
+
+    [ComImport()]
+    [Guid("BCAFB34D-3720-41B3-BB05-D23011F893C0")]
+    [TypeLibType(((short)(0x1040)))]
+    public interface ISCRFields {
+    }
+
+    [ComImport()]
+    [Guid("0731710B-E239-4BB0-A1CC-6863B1AD31EF")]
+    [TypeLibType(((short)(0x1040)))]
+    public interface ISCRPropertyBag {
+    }
+
+    /// <summary>
     /// Unlike ISCRStrings, Count uses DispId 1010 and the lookups by alias use 1 and 2. Late-bound
     /// callers must use these ids, not the ones ISCRStrings uses.
     /// </summary>
@@ -326,6 +348,12 @@ namespace ParameterPromptingLib14 {
         ISCRTable FindTableByAlias([In()] [MarshalAs(UnmanagedType.BStr)] string AliasName);
     }
 
+    [ComImport()]
+    [Guid("C00EAD1D-9106-4CBC-985D-773B7204242F")]
+    [CoClass(typeof(LOVChooseDBFieldsDialogClass))]
+    public interface LOVChooseDBFieldsDialog : ILOVChooseDBFieldsDialog {
+    }
+
     /// <summary>
     /// TypeLibType 2 marks the coclass as creatable. ClassInterface(0) means no class interface is
     /// generated, so callers reach members only through the interfaces listed.
@@ -374,6 +402,58 @@ namespace ParameterPromptingLib14 {
     [ComVisible(false)]
     public delegate void _ICRParameterDesignerUIStatusEvents_OkayToSaveEventHandler([In()] bool vbOkay);
 
+    [ComEventInterface(typeof(_ICRParameterDesignerUIStatusEvents), typeof(_ICRParameterDesignerUIStatusEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _ICRParameterDesignerUIStatusEvents_Event {
+        event _ICRParameterDesignerUIStatusEvents_OkayToSaveEventHandler OkayToSave;
+    }
+
+    /// <summary>
+    /// The host dialog, task pane and LOV designer event interfaces have no events; their
+    /// providers never advise a sink.
+    /// </summary>
+    [ComImport()]
+    [InterfaceType(((short)(2)))]
+    [Guid("ABEFB0E5-AEB9-4BBF-98D9-3D35E0AEBBFC")]
+    [TypeLibType(((short)(0x1000)))]
+    public interface _IParameterDesignerHostDialogEvents {
+    }
+
+    [ComEventInterface(typeof(_IParameterDesignerHostDialogEvents), typeof(_IParameterDesignerHostDialogEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IParameterDesignerHostDialogEvents_Event {
+    }
+
+    [ComImport()]
+    [InterfaceType(((short)(2)))]
+    [Guid("13CAAC1B-06FD-4944-9C22-8ED45778462D")]
+    [TypeLibType(((short)(0x1000)))]
+    public interface _ICRParameterPromptingTaskPaneEvents {
+    }
+
+    [ComEventInterface(typeof(_ICRParameterPromptingTaskPaneEvents), typeof(_ICRParameterPromptingTaskPaneEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _ICRParameterPromptingTaskPaneEvents_Event {
+    }
+
+    [ComImport()]
+    [InterfaceType(((short)(2)))]
+    [Guid("C4243024-960E-4070-B0BE-7F5954C0DDF3")]
+    [TypeLibType(((short)(0x1000)))]
+    public interface _ICRLOVDesignerEvents {
+    }
+
+    [ComEventInterface(typeof(_ICRLOVDesignerEvents), typeof(_ICRLOVDesignerEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _ICRLOVDesignerEvents_Event {
+    }
+
+    [ComImport()]
+    [Guid("C00FE174-BEB6-47F2-A563-33A226AD1E51")]
+    [CoClass(typeof(LOVDesignerClass))]
+    public interface LOVDesigner : ICRLOVDesigner, _ICRLOVDesignerEvents_Event {
+    }
+
     [ComImport()]
     [TypeLibType(((short)(2)))]
     [ClassInterface(((short)(0)))]
@@ -394,6 +474,9 @@ namespace ParameterPromptingLib14 {
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AddRepository([In()] [MarshalAs(UnmanagedType.IUnknown)] object pVal);
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _ICRParameterDesignerUIStatusEvents_OkayToSaveEventHandler OkayToSave;
     }
 
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
@@ -425,6 +508,20 @@ namespace ParameterPromptingLib14 {
         object OnGetNewPromptService();
     }
 
+    [ComEventInterface(typeof(_IParameterPromptDesignerEvents), typeof(_IParameterPromptDesignerEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IParameterPromptDesignerEvents_Event {
+        event _IParameterPromptDesignerEvents_OnNewLOVEventHandler OnNewLOV;
+        event _IParameterPromptDesignerEvents_OnEditLOVEventHandler OnEditLOV;
+        event _IParameterPromptDesignerEvents_OnGetNewPromptServiceEventHandler OnGetNewPromptService;
+    }
+
+    [ComImport()]
+    [Guid("C0863D76-25A4-48BC-88EE-AB61AEF1A356")]
+    [CoClass(typeof(ParameterPromptDesignerClass))]
+    public interface ParameterPromptDesigner : ICRParameterDesigner, _IParameterPromptDesignerEvents_Event {
+    }
+
     [ComImport()]
     [TypeLibType(((short)(2)))]
     [ClassInterface(((short)(0)))]
@@ -449,6 +546,24 @@ namespace ParameterPromptingLib14 {
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ResetRepositories();
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IParameterPromptDesignerEvents_OnNewLOVEventHandler OnNewLOV;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IParameterPromptDesignerEvents_OnEditLOVEventHandler OnEditLOV;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IParameterPromptDesignerEvents_OnGetNewPromptServiceEventHandler OnGetNewPromptService;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _ICRParameterDesignerUIStatusEvents_OkayToSaveEventHandler OkayToSave;
+    }
+
+    [ComImport()]
+    [Guid("C07A4F8E-8B16-4504-891D-028C5E9203D6")]
+    [CoClass(typeof(ParameterPromptingTaskPaneClass))]
+    public interface ParameterPromptingTaskPane : ICRParameterPromptingTaskPane, _ICRParameterPromptingTaskPaneEvents_Event {
     }
 
     [ComImport()]
@@ -476,6 +591,12 @@ namespace ParameterPromptingLib14 {
     }
 
     [ComImport()]
+    [Guid("C0E569A9-4CEC-4790-9587-27692CAD4745")]
+    [CoClass(typeof(ParameterPromptRuntimeOMClass))]
+    public interface ParameterPromptRuntimeOM : ICRParameterPromptRuntimeOM, _IParameterPromptRuntimeOMEvents_Event {
+    }
+
+    [ComImport()]
     [ComSourceInterfaces("ParameterPromptingLib14._IParameterPromptRuntimeOMEvents\0\0")]
     [ClassInterface(((short)(0)))]
     [TypeLibType(((short)(2)))]
@@ -490,6 +611,15 @@ namespace ParameterPromptingLib14 {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void submit([In()] [MarshalAs(UnmanagedType.IDispatch)] object pVal);
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IParameterPromptRuntimeOMEvents_OnSubmitEventHandler OnSubmit;
+    }
+
+    [ComImport()]
+    [Guid("C05C6F69-7862-445A-9ECA-D789337BD588")]
+    [CoClass(typeof(PromptGroupDesignerClass))]
+    public interface PromptGroupDesigner : ICRPromptGroupDesigner, _ICRParameterDesignerUIStatusEvents_Event {
     }
 
     [ComImport()]
@@ -507,6 +637,15 @@ namespace ParameterPromptingLib14 {
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AddRepository([In()] [MarshalAs(UnmanagedType.IUnknown)] object pVal);
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _ICRParameterDesignerUIStatusEvents_OkayToSaveEventHandler OkayToSave;
+    }
+
+    [ComImport()]
+    [Guid("C0F6E514-8D64-4B94-98A3-FD885481D7EA")]
+    [CoClass(typeof(ParameterDesignerHostDialogClass))]
+    public interface ParameterDesignerHostDialog : ICRParameterDesignerHostDialog, _IParameterDesignerHostDialogEvents_Event {
     }
 
     [ComImport()]

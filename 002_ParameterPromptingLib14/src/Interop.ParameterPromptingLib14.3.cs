@@ -20,6 +20,14 @@ namespace ParameterPromptingLib14
         [In] [Out] ref bool vbProceed);
     
     /// <summary>
+    /// _IParameterPromptDesignerEvents_OnEditLOVEventHandler
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IParameterPromptDesignerEvents_OnEditLOVEventHandler(
+        [In] [MarshalAs(UnmanagedType.BStr)] string URI,
+        [In] [Out] ref bool vbProceed);
+    
+    /// <summary>
     /// _IParameterPromptRuntimeOMEvents Interface
     /// </summary>
     [ComImport()]
@@ -46,4 +54,14 @@ namespace ParameterPromptingLib14
     [ComVisible(false)]
     public delegate void _IParameterPromptRuntimeOMEvents_OnSubmitEventHandler(
         [In] [MarshalAs(UnmanagedType.IDispatch)] object pData);
+    
+    /// <summary>
+    /// _IParameterPromptRuntimeOMEvents_Event
+    /// </summary>
+    [ComEventInterface(typeof(_IParameterPromptRuntimeOMEvents), typeof(_IParameterPromptRuntimeOMEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IParameterPromptRuntimeOMEvents_Event
+    {
+        event _IParameterPromptRuntimeOMEvents_OnSubmitEventHandler OnSubmit;
+    }
 }

@@ -168,6 +168,12 @@ namespace ParameterPromptingLib14
             } // End Try/finally
         } // remove_OnSubmit()
 
+        event global::ParameterPromptingLib14._IParameterPromptRuntimeOMEvents_OnSubmitEventHandler global::ParameterPromptingLib14._IParameterPromptRuntimeOMEvents_Event.OnSubmit
+        {
+            add { this.add_OnSubmit(value); }
+            remove { this.remove_OnSubmit(value); }
+        }
+
 
         public _IParameterPromptRuntimeOMEvents_EventProvider(object container)
         {
@@ -414,6 +420,12 @@ namespace ParameterPromptingLib14
             } // End Try/finally
         } // remove_OnNewLOV()
 
+        event global::ParameterPromptingLib14._IParameterPromptDesignerEvents_OnNewLOVEventHandler global::ParameterPromptingLib14._IParameterPromptDesignerEvents_Event.OnNewLOV
+        {
+            add { this.add_OnNewLOV(value); }
+            remove { this.remove_OnNewLOV(value); }
+        }
+
         public void add_OnEditLOV(global::ParameterPromptingLib14._IParameterPromptDesignerEvents_OnEditLOVEventHandler eventSink)
         {
             global::ParameterPromptingLib14._IParameterPromptDesignerEvents_SinkHelper sinkHelper;
@@ -483,6 +495,12 @@ namespace ParameterPromptingLib14
             } // End Try/finally
         } // remove_OnEditLOV()
 
+        event global::ParameterPromptingLib14._IParameterPromptDesignerEvents_OnEditLOVEventHandler global::ParameterPromptingLib14._IParameterPromptDesignerEvents_Event.OnEditLOV
+        {
+            add { this.add_OnEditLOV(value); }
+            remove { this.remove_OnEditLOV(value); }
+        }
+
         public void add_OnGetNewPromptService(global::ParameterPromptingLib14._IParameterPromptDesignerEvents_OnGetNewPromptServiceEventHandler eventSink)
         {
             global::ParameterPromptingLib14._IParameterPromptDesignerEvents_SinkHelper sinkHelper;
@@ -551,6 +569,12 @@ namespace ParameterPromptingLib14
                     System.Threading.Monitor.Exit(this);
             } // End Try/finally
         } // remove_OnGetNewPromptService()
+
+        event global::ParameterPromptingLib14._IParameterPromptDesignerEvents_OnGetNewPromptServiceEventHandler global::ParameterPromptingLib14._IParameterPromptDesignerEvents_Event.OnGetNewPromptService
+        {
+            add { this.add_OnGetNewPromptService(value); }
+            remove { this.remove_OnGetNewPromptService(value); }
+        }
 
 
         public _IParameterPromptDesignerEvents_EventProvider(object container)
@@ -821,6 +845,12 @@ namespace ParameterPromptingLib14
                     System.Threading.Monitor.Exit(this);
             } // End Try/finally
         } // remove_OkayToSave()
+
+        event global::ParameterPromptingLib14._ICRParameterDesignerUIStatusEvents_OkayToSaveEventHandler global::ParameterPromptingLib14._ICRParameterDesignerUIStatusEvents_Event.OkayToSave
+        {
+            add { this.add_OkayToSave(value); }
+            remove { this.remove_OkayToSave(value); }
+        }
 
 
         public _ICRParameterDesignerUIStatusEvents_EventProvider(object container)
