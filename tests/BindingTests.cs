@@ -11,6 +11,7 @@ public class BindingTests
     // Job 5 (and job 2 for the add-in framework): the declarations load and bind to the server
     // by GUID, and every event interface is joined to its source and provider.
     [Theory]
+    [InlineData(typeof(CRYSTAL_ADDIN_FRAMEWORKLib.CrystalAddinClass))]
     [InlineData(typeof(ParameterPromptingLib14.LOVDesignerClass))]
     public void EveryTypeLoadsAndBindsToTheServer(Type anyType)
     {

@@ -1,6 +1,12 @@
 namespace CRYSTAL_ADDIN_FRAMEWORKLib
 {
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8B62AF5A-85FD-4CB0-8A9C-7DB6914FA99A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RegionLayoutManagerClass))]
+    public interface RegionLayoutManager : IRegionLayoutManager {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [System.Runtime.InteropServices.GuidAttribute("8B62AF5A-85FD-4CB0-8A9C-7DB6914FA99A")]
@@ -212,6 +218,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D3C6DBB8-D607-492A-9AD5-883217AC4DD3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RegionsClass))]
+    public interface Regions : IRegions {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.GuidAttribute("D3C6DBB8-D607-492A-9AD5-883217AC4DD3")]
@@ -352,6 +364,22 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         ImageCellReportPart = 9,
     }
     
+    /// <summary>
+    /// The ribbon item classes declare only IRibbonSerializable's two members, so their own
+    /// interfaces have none.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("765E337F-F394-4581-9E5A-1D4241E4DE16")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface IRibbonButton {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C71DA5E5-CDB3-4538-BB73-ACA44FC0D5C1")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonButtonClass))]
+    public interface RibbonButton : IRibbonButton {
+    }
+    
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C71DA5E5-CDB3-4538-BB73-ACA44FC0D5C1")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
@@ -377,6 +405,18 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("818728DE-DAD6-45DF-AF7A-E9D12278BA2D")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface IRibbonGroup {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("BF45116E-60CA-4497-A644-F3A713B46C11")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonGroupClass))]
+    public interface RibbonGroup : IRibbonGroup {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [System.Runtime.InteropServices.GuidAttribute("BF45116E-60CA-4497-A644-F3A713B46C11")]
@@ -391,6 +431,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         public virtual extern string GetSubContentXml();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C708871B-4200-4D21-BB58-A44D2271F87A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonGroupsClass))]
+    public interface RibbonGroups : IRibbonGroups {
+    }
+    
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C708871B-4200-4D21-BB58-A44D2271F87A")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -451,6 +497,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B25DCD42-6A11-47EA-B1B3-DD9A466C8BAC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonItemsClass))]
+    public interface RibbonItems : IRibbonItems {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B25DCD42-6A11-47EA-B1B3-DD9A466C8BAC")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     public partial class RibbonItemsClass : IRibbonItems, RibbonItems, IRibbonSerializable, System.Collections.IEnumerable {
@@ -495,6 +547,18 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A2923EB8-8307-424E-84C8-F5CCB2599DF9")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface IRibbonPopup {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B175A1FD-246D-4D48-BE0E-E7D31CCA623E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonPopupClass))]
+    public interface RibbonPopup : IRibbonPopup {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B175A1FD-246D-4D48-BE0E-E7D31CCA623E")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
@@ -509,6 +573,18 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         public virtual extern string GetSubContentXml();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6EAE0BF9-AF7E-46AD-809E-51C6EEBE3F57")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface IRibbonSeparator {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("DB5FFA73-A2B8-4676-86DD-3AC48F9B1D1B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonSeparatorClass))]
+    public interface RibbonSeparator : IRibbonSeparator {
+    }
+    
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("DB5FFA73-A2B8-4676-86DD-3AC48F9B1D1B")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
@@ -565,6 +641,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2896271A-C9E0-4B0C-AC80-1432A289587B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RuntimeBinaryDataClass))]
+    public interface RuntimeBinaryData : IRuntimeBinaryData {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("2896271A-C9E0-4B0C-AC80-1432A289587B")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -589,6 +671,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         public virtual extern void putBinaryData([System.Runtime.InteropServices.InAttribute()] ref byte pVal, [System.Runtime.InteropServices.InAttribute()] int nLength);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("749D24BC-A90B-4B15-B4A1-DAD1D8E01612")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RuntimeCellDataClass))]
+    public interface RuntimeCellData : IRuntimeCellData {
+    }
+    
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("749D24BC-A90B-4B15-B4A1-DAD1D8E01612")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]

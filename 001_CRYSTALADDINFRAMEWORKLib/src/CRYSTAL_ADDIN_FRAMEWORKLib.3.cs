@@ -31,6 +31,13 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     ViewTypeConvertToSingleCellReference = 8,
   }
 
+  [System.Runtime.InteropServices.ComImportAttribute()]
+  [System.Runtime.InteropServices.GuidAttribute("C79DDDDE-FD58-4A6C-8A8E-9A640C42AC09")]
+  [System.Runtime.InteropServices.CoClassAttribute(typeof(ViewsClass))]
+  public interface Views : IViews
+  {
+  }
+
   /// <summary>
   /// ComImport with extern InternalCall methods means there are no managed bodies here. The runtime
   /// forwards each call to the COM object, so the signatures and attributes must match the
@@ -207,4 +214,28 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
 
   [System.Runtime.InteropServices.ComVisibleAttribute(false)]
   public delegate void _IAddinEvents_BeforeMailSendEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IDocument doc);
+
+  /// <summary>
+  /// The managed face of _IAddinEvents: the runtime reads ComEventInterface to make the provider
+  /// that joins each event to a connection point on the server.
+  /// </summary>
+  [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IAddinEvents), typeof(_IAddinEvents_EventProvider))]
+  [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+  public interface _IAddinEvents_Event
+  {
+    event _IAddinEvents_BeforeFunctionEventHandler BeforeFunction;
+    event _IAddinEvents_AfterFunctionEventHandler AfterFunction;
+    event _IAddinEvents_BeforeRightClickEventHandler BeforeRightClick;
+    event _IAddinEvents_AfterRightClickEventHandler AfterRightClick;
+    event _IAddinEvents_BeforeDoubleClickEventHandler BeforeDoubleClick;
+    event _IAddinEvents_AfterDoubleClickEventHandler AfterDoubleClick;
+    event _IAddinEvents_BeforeDocumentSaveEventHandler BeforeDocumentSave;
+    event _IAddinEvents_AfterDocumentLoadEventHandler AfterDocumentLoad;
+    event _IAddinEvents_BeforeDrawViewEventHandler BeforeDrawView;
+    event _IAddinEvents_AfterDrawViewEventHandler AfterDrawView;
+    event _IAddinEvents_BeforeLinkExportEventHandler BeforeLinkExport;
+    event _IAddinEvents_AfterLinkExportEventHandler AfterLinkExport;
+    event _IAddinEvents_BeforeInspectorCloseEventHandler BeforeInspectorClose;
+    event _IAddinEvents_BeforeMailSendEventHandler BeforeMailSend;
+  }
 }

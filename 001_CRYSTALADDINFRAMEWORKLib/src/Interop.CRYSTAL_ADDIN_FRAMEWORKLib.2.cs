@@ -3,6 +3,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace CRYSTAL_ADDIN_FRAMEWORKLib {
+    [Guid("66B1F973-E707-4528-9B6D-F5A8D251DC9A")]
+    [CoClass(typeof(CrystalAddinOptionClass))]
+    [ComImport]
+    public interface CrystalAddinOption : ICrystalAddinOption {
+    }
     /// <summary>Provides access to the object that represents single add-in option.</summary>
     [Guid("66B1F973-E707-4528-9B6D-F5A8D251DC9A")]
     [TypeLibType((short)2)]
@@ -27,6 +32,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(9)]
         public virtual extern void Save();
+    }
+    [Guid("133EE804-4952-4AB4-B40E-8C7DB918B3C4")]
+    [CoClass(typeof(CrystalAddinOptionsClass))]
+    [ComImport]
+    public interface CrystalAddinOptions : ICrystalAddinOptions {
     }
     /// <summary>Provides access to CrystalAddinOption object.
     /// Represents collection of single add-in option objects.</summary>
@@ -60,6 +70,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         public virtual extern void GetDefaultOptionValue([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.Struct)] ref object Value);
+    }
+    [Guid("B16593C2-1505-49E2-AD44-7884CEDD8E9B")]
+    [CoClass(typeof(CustomItemsClass))]
+    [ComImport]
+    public interface CustomItems : ICustomItems {
     }
     /// <summary>Interface used for managing set of customized items.</summary>
     [Guid("B16593C2-1505-49E2-AD44-7884CEDD8E9B")]
@@ -306,6 +321,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         FormatTypeCell = 3,
         FormatTypeCellStyle = 4,
     }
+    [Guid("6B057B69-FA36-4259-B41F-093150866154")]
+    [CoClass(typeof(FrameworkBitmapsClass))]
+    [ComImport]
+    public interface FrameworkBitmaps : IBitmaps {
+    }
     /// <summary>
     /// Because of ClassInterfaceType.None, no class interface is generated. Calls go through the
     /// implemented interfaces, whose ids must agree with these.
@@ -340,6 +360,25 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         XcelsiusFramework = 4,
         OutLookFramework = 5,
     }
+    [Guid("692374FE-DAD5-422A-80D4-52E0FAF42005")]
+    [TypeLibType((short)4160)]
+    [ComImport]
+    public interface IFrameworkMenu {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020000)]
+        void SetFramework([In, MarshalAs(UnmanagedType.Interface)] IBaseAddinInterface pFramework);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020001)]
+        void UpdateViewsMenu([In, MarshalAs(UnmanagedType.Interface)] Views pViews);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020002)]
+        void RemoveViewsMenu();
+    }
+    [Guid("B65DE9DC-8EEE-4011-A977-719808E65E8B")]
+    [CoClass(typeof(FrameworkMenuClass))]
+    [ComImport]
+    public interface FrameworkMenu : IFrameworkMenu {
+    }
     /// <summary>Interface used for managing the Add-In menu.</summary>
     [Guid("B65DE9DC-8EEE-4011-A977-719808E65E8B")]
     [TypeLibType((short)2)]
@@ -356,6 +395,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020002)]
         public virtual extern void RemoveViewsMenu();
+    }
+    [Guid("43FDC2BE-55F1-4AE1-8E75-25C68DF5FE75")]
+    [CoClass(typeof(FrameworkStringsClass))]
+    [ComImport]
+    public interface FrameworkStrings : IStringTable {
     }
     /// <summary>
     /// This class has only one method. It returns a BSTR, which the marshaler converts to a managed

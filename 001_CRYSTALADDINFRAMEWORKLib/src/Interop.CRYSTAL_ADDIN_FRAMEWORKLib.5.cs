@@ -459,4 +459,120 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CreateRibbonMenus([In()] [MarshalAs(UnmanagedType.Interface)] RibbonGroups pVal, [In()] [MarshalAs(UnmanagedType.Interface)] IMenuHostState pMenuHostState);
     }
+    
+    /// <summary>
+    /// Types that this library only passes on as parameters, results, properties or base
+    /// interfaces; nothing here calls their members, so none are declared.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("823D673D-3584-416C-AD43-868DE68AC0A0")]
+    public interface IDocument
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("694E1C97-AA5A-4A3B-9837-2101F4889416")]
+    public interface ILOCollection
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("4F3982C1-927E-4028-8277-8B5F098F9D7C")]
+    public interface IRibbonItem
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("368C76EC-7B7E-49A4-B7A3-A28390FA5F86")]
+    public interface IRuntimeData
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("C99C5C02-F0A2-4609-A701-D4E5957EBD6B")]
+    public interface InfoObjectContainer
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("1A0C1775-D823-414A-9EAF-98335A727A8E")]
+    public interface CustomItem
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("618E9C3B-A9ED-42D5-858D-086F324067DF")]
+    public interface Parameter
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("2C0BA7B5-B79F-4C6E-944D-5F712418E9AB")]
+    public interface IDataInfo
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("86E932FE-45F2-4626-8498-EF664CA0AC6E")]
+    public interface IDataIterator
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("C46325C3-1D3D-4459-84AF-788C74D190C7")]
+    public interface IDataPage
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("537BAF3F-48A1-4CD4-8E0F-D7A068C75A26")]
+    public interface IDbLogonCache
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("066D62F4-C3DC-4D6C-B2CA-D12E5A82FC2B")]
+    public interface RuntimeCell
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("D4924689-5E77-4EA9-B8EF-B883CB39737D")]
+    public interface RuntimeColumn
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("62DCDB12-4980-46F4-B130-850643B0961B")]
+    public interface RuntimeErrorInfoData
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("E3165932-25F7-49E1-9B04-BF7151B1C490")]
+    public interface RuntimeRequestInfoData
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    [Guid("50265FAF-874C-4399-BD54-1078C6873F1F")]
+    public interface viewInfo
+    {
+    }
 }

@@ -626,6 +626,29 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         InfoObjectKind_Publication = 3,
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("FE4F549C-E7BB-42CF-951C-40D23919DE1A")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    public interface IItemLocator
+    {
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void resolveCustomLayout([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::CRYSTAL_ADDIN_FRAMEWORKLib.RegionLayoutManager layoutManager);
+        [global::System.Runtime.InteropServices.DispIdAttribute(27)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void IsSimilarItem([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::CRYSTAL_ADDIN_FRAMEWORKLib.ItemLocator pItem, ref bool isSimilar);
+        [global::System.Runtime.InteropServices.DispIdAttribute(29)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Trace();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("FCADE8E8-4D7D-4945-A1F2-641C62DDA3CA")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::CRYSTAL_ADDIN_FRAMEWORKLib.ItemLocatorClass))]
+    public interface ItemLocator : global::CRYSTAL_ADDIN_FRAMEWORKLib.IItemLocator
+    {
+    }
+
     /// <summary>
     /// TypeLibType 2 is FCanCreate, so this coclass can be created with new, which activates the
     /// COM object registered under this GUID. ClassInterfaceType.None keeps the runtime from
@@ -673,6 +696,13 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         ItemTypeControl = 6,
         ItemTypeSingleCellReference = 7,
         ItemTypeIncludeCrystalCell = 8,
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("0044CF60-9CF8-4FB5-A87E-1EDD8695ACC7")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::CRYSTAL_ADDIN_FRAMEWORKLib.LOServiceManagerClass))]
+    public interface LOServiceManager : global::CRYSTAL_ADDIN_FRAMEWORKLib.ILOServiceManager
+    {
     }
 
     /// <summary>

@@ -4,6 +4,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     using System.Runtime.InteropServices;
     using System;
 
+    [ComImport, CoClass(typeof(LOXmlSerializerClass)), Guid("85B896A8-B9E8-45DE-B413-950495ACA42F")]
+    public interface LOXmlSerializer : ILOXmlSerializer
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("85B896A8-B9E8-45DE-B413-950495ACA42F")]
     public class LOXmlSerializerClass : ILOXmlSerializer, LOXmlSerializer
     {
@@ -29,6 +34,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         public virtual extern string UpgradeViewDocXml([In, MarshalAs(UnmanagedType.BStr)] string Xslt, [In, MarshalAs(UnmanagedType.BStr)] string InXml);
     }
 
+    [ComImport, CoClass(typeof(LiveObjectCollectionClass)), Guid("2F4D0EDB-1EB2-4A1A-B34B-A7DF1C382B53")]
+    public interface LiveObjectCollection : ILiveObjectCollection
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("2F4D0EDB-1EB2-4A1A-B34B-A7DF1C382B53")]
     public class LiveObjectCollectionClass : ILiveObjectCollection, LiveObjectCollection
     {
@@ -44,6 +54,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         /// </summary>
         [DispId(0x60030002)]
         public virtual extern void Refresh([In] bool bPrompt = false);
+    }
+
+    [ComImport, CoClass(typeof(LiveObjectsClass)), Guid("9CABF08C-8884-49A6-8E1D-43F0E83BD1D1")]
+    public interface LiveObjects : ILiveObjects
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("9CABF08C-8884-49A6-8E1D-43F0E83BD1D1")]
@@ -64,6 +79,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         /// </summary>
         public virtual extern void GetCount(out int pVal);
         public virtual extern void Detach();
+    }
+
+    [ComImport, CoClass(typeof(LogicalAxesClass)), Guid("A57174D1-C2D1-4FA6-87A1-1C81A946249F")]
+    public interface LogicalAxes : ILogicalAxes
+    {
     }
 
     [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("A57174D1-C2D1-4FA6-87A1-1C81A946249F")]
@@ -105,6 +125,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         public const string RIBBON_GROUP_VIEW = "View";
     }
 
+    [ComImport, CoClass(typeof(MenuItemClass)), Guid("276B2C35-4F48-440B-8196-3AACD0E7884F")]
+    public interface MenuItem : IMenuItem
+    {
+    }
+
     [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("276B2C35-4F48-440B-8196-3AACD0E7884F")]
     public class MenuItemClass : IMenuItem, MenuItem
     {
@@ -115,6 +140,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         public virtual extern void Create([In, Optional, MarshalAs(UnmanagedType.IDispatch), IDispatchConstant] object newVal);
         [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DetachCommandBarControl();
+    }
+
+    [ComImport, CoClass(typeof(MenuSeparatorClass)), Guid("E71AA160-E12A-4EF2-9BCA-275E7D01C1FA")]
+    public interface MenuSeparator : IMenuItem
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("E71AA160-E12A-4EF2-9BCA-275E7D01C1FA"), TypeLibType(2)]
@@ -158,6 +188,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         ParameterTypeInvalid = 8
     }
 
+    [ComImport, CoClass(typeof(ParametersClass)), Guid("10259A58-A6BE-4F2B-8AC5-5DAF8E099FED")]
+    public interface Parameters : IParameters
+    {
+    }
+
     [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("10259A58-A6BE-4F2B-8AC5-5DAF8E099FED")]
     public class ParametersClass : IParameters, Parameters
     {
@@ -181,6 +216,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         public virtual extern string GetStringValue([In, MarshalAs(UnmanagedType.BStr)] string Name);
         [DispId(9)]
         public virtual extern void AddStringValue([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Value);
+    }
+
+    [ComImport, CoClass(typeof(PopupMenuClass)), Guid("8ABFF45C-C41F-456C-9EDA-987007F2F596")]
+    public interface PopupMenu : IMenuItem
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("8ABFF45C-C41F-456C-9EDA-987007F2F596")]
@@ -213,6 +253,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         AddName,
         EraseName,
         GetLockStatus
+    }
+
+    [ComImport, CoClass(typeof(RefreshControllerClass)), Guid("219353BD-41EF-461A-A585-05819C434A38")]
+    public interface RefreshController : IRefreshController
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("219353BD-41EF-461A-A585-05819C434A38"), TypeLibType(2)]
@@ -281,6 +326,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         REFRESH_SUCCEED_WITH_WARNING = 2,
         REFRESH_UNKNOWN = 0,
         REFRESH_UNLOCATE_LIVEOBJECT = 7
+    }
+
+    [ComImport, CoClass(typeof(RegionClass)), Guid("5FA37AEC-F5C3-4AC8-89B3-38709D308E25")]
+    public interface Region : IRegion
+    {
     }
 
     [ComImport, TypeLibType(2), Guid("5FA37AEC-F5C3-4AC8-89B3-38709D308E25"), ClassInterface(ClassInterfaceType.None)]

@@ -24,6 +24,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// RuntimeDataManagerClass. It shares that class's GUID, and both must keep it for activation
     /// to reach the native object.
     /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(RuntimeDataManagerClass))]
     [System.Runtime.InteropServices.GuidAttribute("C10EA295-A050-4F65-B04C-72AFD12E0D62")]
     public interface RuntimeDataManager : IRuntimeDataManager {
@@ -103,6 +104,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// This interface shares the GUID of RuntimeRowClass. "new RuntimeRow()" creates that class
     /// through the CoClass attribute.
     /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(RuntimeRowClass))]
     [System.Runtime.InteropServices.GuidAttribute("37D2214F-8CF7-4D52-89CE-E2BDA78A7407")]
     public interface RuntimeRow : IRuntimeRow {
@@ -146,6 +148,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// This interface shares its GUID with RuntimeRowDataClass so that "new RuntimeRowData()"
     /// activates it.
     /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(RuntimeRowDataClass))]
     [System.Runtime.InteropServices.GuidAttribute("74C58E7F-DC03-4A63-AA12-D3D89311C89D")]
     public interface RuntimeRowData : IRuntimeRowData {
@@ -188,6 +191,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// This interface shares its GUID with RuntimeViewDataClass and lets "new RuntimeViewData()"
     /// create it.
     /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(RuntimeViewDataClass))]
     [System.Runtime.InteropServices.GuidAttribute("9A258C5D-65FE-44B0-985D-3DCC4B4B8CC9")]
     public interface RuntimeViewData : IRuntimeViewData {
@@ -328,6 +332,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// This interface shares its GUID with RuntimeViewDatasClass, which "new RuntimeViewDatas()"
     /// creates.
     /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(RuntimeViewDatasClass))]
     [System.Runtime.InteropServices.GuidAttribute("19D6B4FE-5BB1-42A2-823E-889061124651")]
     public interface RuntimeViewDatas : IRuntimeViewDatas {
@@ -399,6 +404,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// This interface shares its GUID with ThreadSwitcherClass and lets "new ThreadSwitcher()"
     /// activate it.
     /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ThreadSwitcherClass))]
     [System.Runtime.InteropServices.GuidAttribute("F95A4B13-67E8-419C-835A-8EDB71EA158F")]
     public interface ThreadSwitcher : IThreadSwitcher {
@@ -434,6 +440,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// <summary>
     /// This interface shares its GUID with ToolbarClass and lets "new Toolbar()" create it.
     /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ToolbarClass))]
     [System.Runtime.InteropServices.GuidAttribute("64D03D7C-3AB8-4E13-9D99-7174F4BEDD4F")]
     public interface Toolbar : IToolbar {
@@ -511,6 +518,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         public virtual extern void SaveOptions();
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(UnifiedDataFactoryClass))]
     [System.Runtime.InteropServices.GuidAttribute("02D77FBC-6F8F-4AB6-981E-7C21C4F2F046")]
     public interface UnifiedDataFactory : IUnifiedDataFactory {
@@ -552,6 +560,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// This interface shares its GUID with ViewInfoCollectionClass and lets "new
     /// ViewInfoCollection()" create it.
     /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ViewInfoCollectionClass))]
     [System.Runtime.InteropServices.GuidAttribute("4B98CBCC-6604-4F64-9EA4-E63D9CA91835")]
     public interface ViewInfoCollection : IViewInfoCollection {

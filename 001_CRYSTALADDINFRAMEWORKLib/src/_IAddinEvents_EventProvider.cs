@@ -743,6 +743,91 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 }
             }
         }
+        // _IAddinEvents_Event: each event forwards to its add_ and remove_ methods.
+        event _IAddinEvents_BeforeFunctionEventHandler _IAddinEvents_Event.BeforeFunction
+        {
+            add { add_BeforeFunction(value); }
+            remove { remove_BeforeFunction(value); }
+        }
+
+        event _IAddinEvents_AfterFunctionEventHandler _IAddinEvents_Event.AfterFunction
+        {
+            add { add_AfterFunction(value); }
+            remove { remove_AfterFunction(value); }
+        }
+
+        event _IAddinEvents_BeforeRightClickEventHandler _IAddinEvents_Event.BeforeRightClick
+        {
+            add { add_BeforeRightClick(value); }
+            remove { remove_BeforeRightClick(value); }
+        }
+
+        event _IAddinEvents_AfterRightClickEventHandler _IAddinEvents_Event.AfterRightClick
+        {
+            add { add_AfterRightClick(value); }
+            remove { remove_AfterRightClick(value); }
+        }
+
+        event _IAddinEvents_BeforeDoubleClickEventHandler _IAddinEvents_Event.BeforeDoubleClick
+        {
+            add { add_BeforeDoubleClick(value); }
+            remove { remove_BeforeDoubleClick(value); }
+        }
+
+        event _IAddinEvents_AfterDoubleClickEventHandler _IAddinEvents_Event.AfterDoubleClick
+        {
+            add { add_AfterDoubleClick(value); }
+            remove { remove_AfterDoubleClick(value); }
+        }
+
+        event _IAddinEvents_BeforeDocumentSaveEventHandler _IAddinEvents_Event.BeforeDocumentSave
+        {
+            add { add_BeforeDocumentSave(value); }
+            remove { remove_BeforeDocumentSave(value); }
+        }
+
+        event _IAddinEvents_AfterDocumentLoadEventHandler _IAddinEvents_Event.AfterDocumentLoad
+        {
+            add { add_AfterDocumentLoad(value); }
+            remove { remove_AfterDocumentLoad(value); }
+        }
+
+        event _IAddinEvents_BeforeDrawViewEventHandler _IAddinEvents_Event.BeforeDrawView
+        {
+            add { add_BeforeDrawView(value); }
+            remove { remove_BeforeDrawView(value); }
+        }
+
+        event _IAddinEvents_AfterDrawViewEventHandler _IAddinEvents_Event.AfterDrawView
+        {
+            add { add_AfterDrawView(value); }
+            remove { remove_AfterDrawView(value); }
+        }
+
+        event _IAddinEvents_BeforeLinkExportEventHandler _IAddinEvents_Event.BeforeLinkExport
+        {
+            add { add_BeforeLinkExport(value); }
+            remove { remove_BeforeLinkExport(value); }
+        }
+
+        event _IAddinEvents_AfterLinkExportEventHandler _IAddinEvents_Event.AfterLinkExport
+        {
+            add { add_AfterLinkExport(value); }
+            remove { remove_AfterLinkExport(value); }
+        }
+
+        event _IAddinEvents_BeforeInspectorCloseEventHandler _IAddinEvents_Event.BeforeInspectorClose
+        {
+            add { add_BeforeInspectorClose(value); }
+            remove { remove_BeforeInspectorClose(value); }
+        }
+
+        event _IAddinEvents_BeforeMailSendEventHandler _IAddinEvents_Event.BeforeMailSend
+        {
+            add { add_BeforeMailSend(value); }
+            remove { remove_BeforeMailSend(value); }
+        }
+
         /// <summary>
         /// EventProvider constructor taking server
         /// </summary>

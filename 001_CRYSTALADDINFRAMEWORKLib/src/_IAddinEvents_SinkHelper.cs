@@ -101,10 +101,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
 			}
 		}
 
-		public void BeforeDocumentSave(ref object CrystalReportDocument) {
+		public void BeforeDocumentSave(out object CrystalReportDocument) {
+			CrystalReportDocument = null;
 			if (m_BeforeDocumentSaveDelegate != null) {
 				// The handler takes the document as out, so it must assign it; whatever it assigns
-				// replaces the host's reference passed by ref.
+				// goes back to the host, which gets null when no handler is set.
 				m_BeforeDocumentSaveDelegate(out CrystalReportDocument);
 				return;
 			}

@@ -1,5 +1,49 @@
 namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// <summary>
+    /// IFormat and IFormats declare the members of AddinFormatClass and AddinFormatsClass, in
+    /// their order and with their DispIds: an extern member of a coclass reaches the server only
+    /// through an interface slot.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("2F507365-5B8E-4099-B060-D64DF6260BBC")]
+    [global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    public interface IFormat {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1)]
+        void Apply([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object target, bool indentOnly);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(32)]
+        void ApplySingleCell([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object target, bool indentOnly);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(38)]
+        void FormatValue([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Value);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(39)]
+        void Merge([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormat format);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(40)]
+        void Copy([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormat format);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(43)]
+        void ApplyRegion([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object target);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(60)]
+        void ApplyCells([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object target, [global::System.Runtime.InteropServices.In()] bool indentOnly, [global::System.Runtime.InteropServices.In()] bool vbIgnoreWidthAndHeight);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(72)]
+        void ToCSS([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string pCSS);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(73)]
+        void ToSpreadSheetXML([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string bsSpreadSheetXML);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("E7316BF3-8034-4B8D-AD66-3A784148800F")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormatClass))]
+    public interface AddinFormat : global::CRYSTAL_ADDIN_FRAMEWORKLib.IFormat {
+    }
+    
+    /// <summary>
     /// Runtime-callable wrapper for the native format coclass. ComImport with InternalCall externs
     /// means every call below goes straight to the COM object through its interfaces.
     /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and callers
@@ -43,6 +87,36 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         [global::System.Runtime.InteropServices.DispId(73)]
         public virtual extern void ToSpreadSheetXML([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string bsSpreadSheetXML);
     }
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("560E9746-8890-41C9-B090-0E9C506F48CA")]
+    [global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    public interface IFormats {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1)]
+        void AddFormat([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormat format);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(2)]
+        void CreateFormat([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FormatName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormat format);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(3)]
+        void GetFormat([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FormatName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormat format);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(5)]
+        void EditFormats();
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(7)]
+        void CloseFormatSource();
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(8)]
+        void Initialise();
+    }
+    
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("1DE0D7E9-E26D-456B-9494-E759F7497E24")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormatsClass))]
+    public interface AddinFormats : global::CRYSTAL_ADDIN_FRAMEWORKLib.IFormats {
+    }
+    
     /// <summary>
     /// Wrapper for the native format collection coclass. It carries the same ClassInterface and
     /// TypeLibType settings as AddinFormatClass, so calls go through IFormats or AddinFormats.
@@ -159,6 +233,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         BorderLineStyleDashed = 3,
         
         BorderLineStyleDotted = 4,
+    }
+    
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("F7BBDCC3-86F5-421E-9B36-CA577F22B51E")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::CRYSTAL_ADDIN_FRAMEWORKLib.CallbackInterfaceClass))]
+    public interface CallbackInterface : global::CRYSTAL_ADDIN_FRAMEWORKLib.ICallbackInterface {
     }
     
     /// <summary>
@@ -661,6 +741,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         ChartContained = 3,
     }
     
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("AC95FC4D-839C-4194-AFE9-C857CC1DB459")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::CRYSTAL_ADDIN_FRAMEWORKLib.CopyPasteControllerClass))]
+    public interface CopyPasteController : global::CRYSTAL_ADDIN_FRAMEWORKLib.ICopyPasteController {
+    }
+    
     /// <summary>
     /// Wrapper for the native copy, cut and paste controller. Each handler returns a bool result
     /// from the native side.
@@ -681,6 +767,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(3)]
         public virtual extern bool OnPaste([global::System.Runtime.InteropServices.In()] bool vbRepeat);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("72284274-D661-4B9F-AA56-56E2F3E82B2F")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::CRYSTAL_ADDIN_FRAMEWORKLib.CrystalAddinClass))]
+    public interface CrystalAddin : global::CRYSTAL_ADDIN_FRAMEWORKLib.ILiveOfficeAddin, global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_Event {
     }
     
     /// <summary>
@@ -765,5 +857,47 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::CRYSTAL_ADDIN_FRAMEWORKLib.IDocument GetDocumentObject([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDisp);
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_BeforeFunctionEventHandler BeforeFunction;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_AfterFunctionEventHandler AfterFunction;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_BeforeRightClickEventHandler BeforeRightClick;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_AfterRightClickEventHandler AfterRightClick;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_BeforeDoubleClickEventHandler BeforeDoubleClick;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_AfterDoubleClickEventHandler AfterDoubleClick;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_BeforeDocumentSaveEventHandler BeforeDocumentSave;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_AfterDocumentLoadEventHandler AfterDocumentLoad;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_BeforeDrawViewEventHandler BeforeDrawView;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_AfterDrawViewEventHandler AfterDrawView;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_BeforeLinkExportEventHandler BeforeLinkExport;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_AfterLinkExportEventHandler AfterLinkExport;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_BeforeInspectorCloseEventHandler BeforeInspectorClose;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_BeforeMailSendEventHandler BeforeMailSend;
     }
 }
