@@ -1,9 +1,10 @@
-// Uses the add-in events against the stand-in server in stubs/, doing only what the runtime does
+// Uses the libraries' events against the stand-in server in stubs/, doing only what the runtime does
 // on Windows: it makes the provider named by [ComEventInterface] on the server object.
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using CRYSTAL_ADDIN_FRAMEWORKLib;
+using ParameterPromptingLib14;
 
 static class Program
 {
@@ -49,5 +50,25 @@ static class Program
         Console.WriteLine($"after unsubscribing two: sinks advised {server.Sinks<_IAddinEvents>()}");
         ((IDisposable)addin).Dispose();
         Console.WriteLine($"after Dispose: sinks advised {server.Sinks<_IAddinEvents>()}, point references {server.References<_IAddinEvents>()}");
+
+        // Parameter prompting: the runtime object model's OnSubmit and the prompt designer's OnNewLOV.
+        var prompting = new StandIn.ComServer(typeof(_IParameterPromptRuntimeOMEvents), typeof(_IParameterPromptDesignerEvents));
+        var runtime = Provider<_IParameterPromptRuntimeOMEvents_Event>(prompting.Object);
+        var designer = Provider<_IParameterPromptDesignerEvents_Event>(prompting.Object);
+        runtime.OnSubmit += data => Console.WriteLine($"OnSubmit: received \"{data}\"");
+        designer.OnNewLOV += (ref bool proceed) =>
+        {
+            Console.WriteLine($"OnNewLOV: proceed={proceed}; answering False");
+            proceed = false;
+        };
+
+        prompting.Fire<_IParameterPromptRuntimeOMEvents>(s => s.OnSubmit(document));
+        bool designerProceeds = true;
+        prompting.Fire<_IParameterPromptDesignerEvents>(s => s.OnNewLOV(ref designerProceeds));
+        Console.WriteLine($"designer proceeds: {designerProceeds}");
+
+        ((IDisposable)runtime).Dispose();
+        ((IDisposable)designer).Dispose();
+        Console.WriteLine($"after Dispose: prompting sinks advised {prompting.Sinks<_IParameterPromptRuntimeOMEvents>() + prompting.Sinks<_IParameterPromptDesignerEvents>()}");
     }
 }

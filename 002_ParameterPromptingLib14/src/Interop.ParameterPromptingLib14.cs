@@ -187,8 +187,7 @@ namespace ParameterPromptingLib14
         {
             // Dispose runs the object's finalizer through reflection and then tells the garbage
             // collector not to run it again, so the finalizer runs at most once for this instance.
-            // Dispose never unadvises sinks or releases the connection point; only the remove
-            // methods do that.
+            // The finalizer unadvises every sink still advised and releases the connection point.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         } // Dispose()
