@@ -47,4 +47,13 @@ public class BindingTests
                 Assert.True(slots.Contains(method), coClass.Name + "." + method.Name);
         }
     }
+
+    // Job 2: the registry paths the add-in framework names hold no empty key name; a registry
+    // key's name has at least one character.
+    [Fact]
+    public void RegistryPathsHaveNoEmptyKeyName()
+    {
+        Assert.DoesNotContain("", CRYSTAL_ADDIN_FRAMEWORKLib.AddinRegistryConst.RegKey_Product_Base.Split('\\'));
+        Assert.DoesNotContain("", CRYSTAL_ADDIN_FRAMEWORKLib.AddinRegistryConst.RegKey_Modules_Base.Split('\\'));
+    }
 }

@@ -162,10 +162,10 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         public const string Addin_RegDir = "CrystalOfficeAddins";
 
         [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public const string RegKey_Product_Base = "Software\\\\SAP BusinessObjects\\\\Suite XI 4.0\\\\Live Office";
+        public const string RegKey_Product_Base = "Software\\SAP BusinessObjects\\Suite XI 4.0\\Live Office";
 
         [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public const string RegKey_Modules_Base = "Software\\\\SAP BusinessObjects\\\\Suite XI 4.0\\\\Live Office\\\\Installed Modules";
+        public const string RegKey_Modules_Base = "Software\\SAP BusinessObjects\\Suite XI 4.0\\Live Office\\Installed Modules";
 
         /// <summary>
         /// Host-application names used as registry sub-key names. They must match the key names
