@@ -10,7 +10,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
 	/// </summary>
 	[ComImport]
 	[Guid("948D0988-3167-4ECF-8078-E6069B2122D6")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IBitmaps
 	{
 		[DispId(2)]
@@ -29,7 +29,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
 
 	[ComImport]
 	[Guid("DE9D8B42-B826-4837-B8C0-12A472711DA8")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
 	public interface ICallbackInterface
 	{
 		/// <summary>
@@ -69,7 +69,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
 
 	[ComImport]
 	[Guid("87CC56CA-5346-4B68-A9DF-22F510C93186")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ICopyPasteController
 	{
 		[DispId(1)]
@@ -87,7 +87,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
 
 	[ComImport]
 	[Guid("60FD6DAC-A383-4C83-8363-AF6D6343660C")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ICopyPasteHandler
 	{
 		[DispId(1)]

@@ -5,11 +5,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x1040 marks the interface as dual and OLE-automation compatible, so the host
+    /// FDispatchable and FDual mark the interface as dual and OLE-automation compatible, so the host
     /// can reach it both through the vtable and through IDispatch; member order in this declaration
     /// therefore fixes the vtable slots and must not be changed.
     /// </summary>
-    [ComImport, Guid("002204E0-7110-4a07-ab6f-1b82de910be1"), TypeLibType(0x1040)]
+    [ComImport, Guid("002204E0-7110-4a07-ab6f-1b82de910be1"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICrystalAddinInterface : CRYSTAL_ADDIN_FRAMEWORKLib.ICallbackInterface
     {
         /// <summary>
@@ -58,7 +58,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         CRYSTAL_ADDIN_FRAMEWORKLib.IDocument GetDocumentObject([In, MarshalAs(UnmanagedType.IDispatch)] object pDisp);
     }
 
-    [ComImport, Guid("4b62fae8-a43b-4916-a453-d9970a617fca"), TypeLibType(0x1040)]
+    [ComImport, Guid("4b62fae8-a43b-4916-a453-d9970a617fca"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICrystalAddinModule
     {
         [DispId(1)]
@@ -142,7 +142,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         CRYSTAL_ADDIN_FRAMEWORKLib.LiveObjects GetLiveObjects([In, MarshalAs(UnmanagedType.Interface)] CRYSTAL_ADDIN_FRAMEWORKLib.IDocument officeDocument);
     }
 
-    [ComImport, Guid("5e0ce5f8-292b-485a-9792-c046288adb60"), TypeLibType(0x1040)]
+    [ComImport, Guid("5e0ce5f8-292b-485a-9792-c046288adb60"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICrystalAddinModule2
     {
         /// <summary>
@@ -154,7 +154,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         CRYSTAL_ADDIN_FRAMEWORKLib.IParameterBindings GetConnectionParameterBindings([In, MarshalAs(UnmanagedType.Interface)] CRYSTAL_ADDIN_FRAMEWORKLib.IDocument pDocument, [In] int nConnectionID);
     }
 
-    [ComImport, Guid("ca88584e-17c2-4ca8-98be-d345c25a1a29"), TypeLibType(0x1040)]
+    [ComImport, Guid("ca88584e-17c2-4ca8-98be-d345c25a1a29"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICrystalAddinOption
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
@@ -167,7 +167,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         void Save();
     }
 
-    [ComImport, Guid("247764e1-4191-44e2-a1a5-09b81012148c"), TypeLibType(0x1040)]
+    [ComImport, Guid("247764e1-4191-44e2-a1a5-09b81012148c"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICrystalAddinOptions
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -188,7 +188,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         void GetDefaultOptionValue([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.Struct)] ref object Value);
     }
 
-    [ComImport, Guid("06ec5a13-04c7-4d75-bb65-009ade81f0a1"), TypeLibType(0x1040)]
+    [ComImport, Guid("06ec5a13-04c7-4d75-bb65-009ade81f0a1"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICustomItems : CRYSTAL_ADDIN_FRAMEWORKLib.ILOCollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea)]

@@ -8,7 +8,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// error. The flags value is the TypeLibTypeFlags sum of FDispatchable and FDual, so the
     /// interface can be reached both through the vtable and through IDispatch.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("9DC58F14-BA63-4013-BFE8-8112452F9393")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ICreateView : IView {

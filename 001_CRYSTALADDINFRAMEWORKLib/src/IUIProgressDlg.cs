@@ -9,7 +9,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     /// </summary>
     [Guid("2746B167-D917-41AE-9A5B-AAC180695AF4")]
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IUIProgressDlg
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     [Guid("E4060927-A70B-47FC-AF95-49DF1B3E963D")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport]
-    [TypeLibType((short)0x80)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible)]
     public interface IUnifiedDataFactory : IDataFactory
     {
         /// <summary>

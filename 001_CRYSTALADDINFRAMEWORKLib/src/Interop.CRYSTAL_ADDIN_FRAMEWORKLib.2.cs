@@ -10,7 +10,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     }
     /// <summary>Provides access to the object that represents single add-in option.</summary>
     [Guid("66B1F973-E707-4528-9B6D-F5A8D251DC9A")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class CrystalAddinOptionClass : ICrystalAddinOption, CrystalAddinOption {
@@ -41,7 +41,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// <summary>Provides access to CrystalAddinOption object.
     /// Represents collection of single add-in option objects.</summary>
     [Guid("133EE804-4952-4AB4-B40E-8C7DB918B3C4")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class CrystalAddinOptionsClass : ICrystalAddinOptions, CrystalAddinOptions {
@@ -78,7 +78,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     }
     /// <summary>Interface used for managing set of customized items.</summary>
     [Guid("B16593C2-1505-49E2-AD44-7884CEDD8E9B")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class CustomItemsClass : ICustomItems, CustomItems {
@@ -331,7 +331,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// implemented interfaces, whose ids must agree with these.
     /// </summary>
     [Guid("6B057B69-FA36-4259-B41F-093150866154")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class FrameworkBitmapsClass : IBitmaps, FrameworkBitmaps {
@@ -361,7 +361,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
         OutLookFramework = 5,
     }
     [Guid("692374FE-DAD5-422A-80D4-52E0FAF42005")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IFrameworkMenu {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -381,7 +381,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     }
     /// <summary>Interface used for managing the Add-In menu.</summary>
     [Guid("B65DE9DC-8EEE-4011-A977-719808E65E8B")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class FrameworkMenuClass : IFrameworkMenu, FrameworkMenu {
@@ -406,7 +406,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// string and frees.
     /// </summary>
     [Guid("43FDC2BE-55F1-4AE1-8E75-25C68DF5FE75")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class FrameworkStringsClass : IStringTable, FrameworkStrings {

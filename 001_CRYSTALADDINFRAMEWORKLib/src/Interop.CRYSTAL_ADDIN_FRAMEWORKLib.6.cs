@@ -7,12 +7,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     /// <summary>
     /// Every member of this interface is bound through the COM vtable in declaration order, so
     /// reordering, inserting or removing members shifts every later slot and calls the wrong native
-    /// method. 4160 is FDual plus FDispatchable, so the same members can also be reached late-bound
+    /// method. FDual plus FDispatchable means the same members can also be reached late-bound
     /// by the DispIds below.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("3B755344-AD73-41CA-9425-CD64A622C0BC")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IView
     {
         /// <summary>
@@ -517,7 +517,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("4223F99A-A6A4-4C3F-AAC4-267C8830EB1D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IViewInfoCollection
     {
         /// <summary>
@@ -573,7 +573,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("016582D9-375E-4871-9D10-C00E3D094E61")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IViews : global::CRYSTAL_ADDIN_FRAMEWORKLib.ILOCollection
     {
         /// <summary>
@@ -628,7 +628,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("FE4F549C-E7BB-42CF-951C-40D23919DE1A")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IItemLocator
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(19)]
@@ -650,13 +650,13 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     }
 
     /// <summary>
-    /// TypeLibType 2 is FCanCreate, so this coclass can be created with new, which activates the
+    /// FCanCreate means this coclass can be created with new, which activates the
     /// COM object registered under this GUID. ClassInterfaceType.None keeps the runtime from
     /// generating a class interface.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("FCADE8E8-4D7D-4945-A1F2-641C62DDA3CA")]
     public class ItemLocatorClass : global::CRYSTAL_ADDIN_FRAMEWORKLib.IItemLocator, global::CRYSTAL_ADDIN_FRAMEWORKLib.ItemLocator
     {
@@ -710,7 +710,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("0044CF60-9CF8-4FB5-A87E-1EDD8695ACC7")]
     public class LOServiceManagerClass : global::CRYSTAL_ADDIN_FRAMEWORKLib.ILOServiceManager, global::CRYSTAL_ADDIN_FRAMEWORKLib.LOServiceManager
     {

@@ -9,7 +9,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("85B896A8-B9E8-45DE-B413-950495ACA42F")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("85B896A8-B9E8-45DE-B413-950495ACA42F")]
     public class LOXmlSerializerClass : ILOXmlSerializer, LOXmlSerializer
     {
         [DispId(1)]
@@ -39,7 +39,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("2F4D0EDB-1EB2-4A1A-B34B-A7DF1C382B53")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2F4D0EDB-1EB2-4A1A-B34B-A7DF1C382B53")]
     public class LiveObjectCollectionClass : ILiveObjectCollection, LiveObjectCollection
     {
         [DispId(0x3ea)]
@@ -61,7 +61,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("9CABF08C-8884-49A6-8E1D-43F0E83BD1D1")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9CABF08C-8884-49A6-8E1D-43F0E83BD1D1")]
     public class LiveObjectsClass : ILiveObjects, LiveObjects
     {
         /// <summary>
@@ -86,7 +86,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("A57174D1-C2D1-4FA6-87A1-1C81A946249F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("A57174D1-C2D1-4FA6-87A1-1C81A946249F")]
     public class LogicalAxesClass : ILogicalAxes, LogicalAxes
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -130,7 +130,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("276B2C35-4F48-440B-8196-3AACD0E7884F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("276B2C35-4F48-440B-8196-3AACD0E7884F")]
     public class MenuItemClass : IMenuItem, MenuItem
     {
         /// <summary>
@@ -147,7 +147,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("E71AA160-E12A-4EF2-9BCA-275E7D01C1FA"), TypeLibType(2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("E71AA160-E12A-4EF2-9BCA-275E7D01C1FA"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MenuSeparatorClass : IMenuItem, MenuSeparator
     {
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -193,7 +193,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("10259A58-A6BE-4F2B-8AC5-5DAF8E099FED")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("10259A58-A6BE-4F2B-8AC5-5DAF8E099FED")]
     public class ParametersClass : IParameters, Parameters
     {
         [DispId(1)]
@@ -223,7 +223,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("8ABFF45C-C41F-456C-9EDA-987007F2F596")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8ABFF45C-C41F-456C-9EDA-987007F2F596")]
     public class PopupMenuClass : IMenuItem, PopupMenu, IMenu
     {
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -260,7 +260,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("219353BD-41EF-461A-A585-05819C434A38"), TypeLibType(2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("219353BD-41EF-461A-A585-05819C434A38"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class RefreshControllerClass : IRefreshController, RefreshController
     {
         [DispId(1)]
@@ -333,7 +333,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
     {
     }
 
-    [ComImport, TypeLibType(2), Guid("5FA37AEC-F5C3-4AC8-89B3-38709D308E25"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5FA37AEC-F5C3-4AC8-89B3-38709D308E25"), ClassInterface(ClassInterfaceType.None)]
     public class RegionClass : IRegion, Region
     {
         /// <summary>

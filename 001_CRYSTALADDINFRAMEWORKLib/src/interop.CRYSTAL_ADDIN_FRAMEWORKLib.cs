@@ -6,7 +6,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("2F507365-5B8E-4099-B060-D64DF6260BBC")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IFormat {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -46,12 +46,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// <summary>
     /// Runtime-callable wrapper for the native format coclass. ComImport with InternalCall externs
     /// means every call below goes straight to the COM object through its interfaces.
-    /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and callers
-    /// must go through IFormat or AddinFormat. TypeLibType 2 marks the class as creatable.
+    /// With ClassInterfaceType.None no class interface is generated and callers
+    /// must go through IFormat or AddinFormat. FCanCreate marks the class as creatable.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("E7316BF3-8034-4B8D-AD66-3A784148800F")]
     public class AddinFormatClass : global::CRYSTAL_ADDIN_FRAMEWORKLib.IFormat, global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormat {
         /// <summary>
@@ -89,7 +89,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     }
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("560E9746-8890-41C9-B090-0E9C506F48CA")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IFormats {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -122,8 +122,8 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// TypeLibType settings as AddinFormatClass, so calls go through IFormats or AddinFormats.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("1DE0D7E9-E26D-456B-9494-E759F7497E24")]
     public class AddinFormatsClass : global::CRYSTAL_ADDIN_FRAMEWORKLib.IFormats, global::CRYSTAL_ADDIN_FRAMEWORKLib.AddinFormats {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -247,8 +247,8 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.GuidAttribute("F7BBDCC3-86F5-421E-9B36-CA577F22B51E")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CallbackInterfaceClass : global::CRYSTAL_ADDIN_FRAMEWORKLib.ICallbackInterface, global::CRYSTAL_ADDIN_FRAMEWORKLib.CallbackInterface {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1610743808)]
@@ -753,8 +753,8 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.GuidAttribute("AC95FC4D-839C-4194-AFE9-C857CC1DB459")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CopyPasteControllerClass : global::CRYSTAL_ADDIN_FRAMEWORKLib.ICopyPasteController, global::CRYSTAL_ADDIN_FRAMEWORKLib.CopyPasteController {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -782,8 +782,8 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib {
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.GuidAttribute("72284274-D661-4B9F-AA56-56E2F3E82B2F")]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CrystalAddinClass : global::CRYSTAL_ADDIN_FRAMEWORKLib.ILiveOfficeAddin, global::CRYSTAL_ADDIN_FRAMEWORKLib.CrystalAddin, global::CRYSTAL_ADDIN_FRAMEWORKLib._IAddinEvents_Event, global::CRYSTAL_ADDIN_FRAMEWORKLib.ICrystalAddinInterface {
         /// <summary>
         /// Module lookup by name. The result is a late-bound IDispatch object, so its members can

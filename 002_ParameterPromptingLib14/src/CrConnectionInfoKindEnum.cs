@@ -18,12 +18,12 @@ public enum CrConnectionInfoKindEnum
 	/// <summary>
 	/// Hidden flag only; the value stays valid.
 	/// </summary>
-	[TypeLibVar((short)64)]
+	[TypeLibVar(TypeLibVarFlags.FHidden)]
 	crConnectionInfoKindUniverse,
-	[TypeLibVar((short)64)]
+	[TypeLibVar(TypeLibVarFlags.FHidden)]
 	crConnectionInfoKindDSL,
-	[TypeLibVar((short)64)]
+	[TypeLibVar(TypeLibVarFlags.FHidden)]
 	crConnectionInfoKindBICS,
-	[TypeLibVar((short)64)]
+	[TypeLibVar(TypeLibVarFlags.FHidden)]
 	crConnectionInfoKindPQuery
 }

@@ -12,6 +12,6 @@ public enum CrParameterFieldTypeEnum
 	crParameterFieldTypeStoredProcedureParameter,
 	crParameterFieldTypeQueryParameter,
 	crParameterFieldTypeConnectionParameter,
-	[TypeLibVar((short)64)]
+	[TypeLibVar(TypeLibVarFlags.FHidden)]
 	crParameterFieldTypeMetaDataParameter
 }

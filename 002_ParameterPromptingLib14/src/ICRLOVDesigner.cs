@@ -8,7 +8,7 @@ namespace ParameterPromptingLib14;
 /// Declaration order fixes the vtable slots that early-bound calls use; keep it.
 /// </summary>
 [Guid("715F9FC1-8F16-4D74-BF2A-B3D817712145")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
 [ComImport]
 public interface ICRLOVDesigner
 {

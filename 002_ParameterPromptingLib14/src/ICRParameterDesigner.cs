@@ -9,7 +9,7 @@ namespace ParameterPromptingLib14;
 /// here, unlike ICRLOVDesigner.
 /// </summary>
 [Guid("0CC4AFAB-3D65-440D-AA61-A5ABAE9FD74F")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
 [ComImport]
 public interface ICRParameterDesigner
 {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ParameterPromptingLib14;
 
 [Guid("49A23842-0699-4DFF-BEF9-EA98D2E025E7")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
 [ComImport]
 public interface ICRParameterDesignerHostDialog
 {

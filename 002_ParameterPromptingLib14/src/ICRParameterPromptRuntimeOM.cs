@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ParameterPromptingLib14;
 
 [Guid("EA1E2DB7-FA6E-467D-98E3-C1CFA5C241C0")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
 [ComImport]
 public interface ICRParameterPromptRuntimeOM
 {

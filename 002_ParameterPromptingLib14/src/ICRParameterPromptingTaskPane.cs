@@ -8,7 +8,7 @@ namespace ParameterPromptingLib14;
 /// Keep member order; it sets vtable slots.
 /// </summary>
 [Guid("42E69A2B-9D98-47FC-9552-7095FCD3150B")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
 [ComImport]
 public interface ICRParameterPromptingTaskPane
 {

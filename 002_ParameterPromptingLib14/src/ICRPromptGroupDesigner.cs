@@ -8,7 +8,7 @@ namespace ParameterPromptingLib14;
 /// Only DispIds 1 and 3 appear here; keep this member order, it fixes vtable slots.
 /// </summary>
 [Guid("6B5592D3-EB45-43AC-8CD0-55531BBE7286")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
 [ComImport]
 public interface ICRPromptGroupDesigner
 {

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ParameterPromptingLib14;
 
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("D7FB2B86-DA41-4E2B-A709-45D0B75FE412")]
 [ComImport]
 public interface ILOVChooseDBFieldsDialog

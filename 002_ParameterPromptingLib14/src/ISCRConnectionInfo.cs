@@ -8,7 +8,7 @@ namespace ParameterPromptingLib14;
 /// Vtable order is declaration order: Clone through ClassName (DispIds 1001-1004) come before the
 /// properties numbered from 1.
 /// </summary>
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("FD51A713-3F89-11D3-A682-000000000000")]
 [ComImport]
 public interface ISCRConnectionInfo
@@ -122,42 +122,42 @@ public interface ISCRConnectionInfo
 	/// order, they occupy vtable slots.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610743823)]
 	void reserved8();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610743824)]
 	void reserved7();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610743825)]
 	void reserved6();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610743826)]
 	void reserved5();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610743827)]
 	void reserved4();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610743828)]
 	void reserved3();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610743829)]
 	void reserved2();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610743830)]
 	void reserved1();
 }

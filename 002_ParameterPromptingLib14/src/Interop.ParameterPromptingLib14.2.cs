@@ -3,14 +3,14 @@ namespace ParameterPromptingLib14 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     /// <summary>
-    /// Dual interface (TypeLibType 0x1040 is dispatchable plus dual), so calls can go through the
+    /// Dual interface (FDispatchable plus FDual), so calls can go through the
     /// vtable or through IDispatch using the DispIds below. The vtable order of members must match
     /// the COM type, so do not reorder, insert or remove members.
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     [ComImport()]
     [Guid("ED338191-7EA3-11D4-9E22-00902741EE80")]
-    [TypeLibType(((short)(0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISCRStrings : System.Collections.IEnumerable {
         
         [DispId(1001)]
@@ -59,11 +59,11 @@ namespace ParameterPromptingLib14 {
         }
         
         /// <summary>
-        /// TypeLibFunc 0x40 hides this member from type browsers. DispId -4 is the standard
+        /// FHidden hides this member from type browsers. DispId -4 is the standard
         /// new-enum id. The custom marshaler wraps the returned IEnumVARIANT as a managed
         /// IEnumerator, which is what lets foreach work on this interface.
         /// </summary>
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
@@ -95,7 +95,7 @@ namespace ParameterPromptingLib14 {
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     [ComImport()]
     [Guid("FD51A71F-3F89-11D3-A682-000000000000")]
-    [TypeLibType(((short)(0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISCRTable {
         
         [DispId(1001)]
@@ -198,17 +198,17 @@ namespace ParameterPromptingLib14 {
         }
         
         /// <summary>
-        /// Both accessors are hidden (0x40) but stay in the interface because they still take up
+        /// Both accessors are hidden (FHidden) but stay in the interface because they still take up
         /// vtable slots.
         /// </summary>
         [DispId(7)]
         ISCRPropertyBag Attributes {
-            [TypeLibFunc(((short)(0x40)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(7)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
-            [TypeLibFunc(((short)(0x40)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(7)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
@@ -220,7 +220,7 @@ namespace ParameterPromptingLib14 {
         /// The reserved member keeps its vtable slot. Removing it would shift every later slot.
         /// </summary>
         [DispId(1610743826)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void reserved1();
     }
@@ -231,19 +231,19 @@ namespace ParameterPromptingLib14 {
     /// </summary>
     [ComImport()]
     [Guid("B0FFA59B-6EC0-4B49-8CB2-A2E40633088D")]
-    [TypeLibType(((short)(0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISCRField {
     }
 
     [ComImport()]
     [Guid("BCAFB34D-3720-41B3-BB05-D23011F893C0")]
-    [TypeLibType(((short)(0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISCRFields {
     }
 
     [ComImport()]
     [Guid("0731710B-E239-4BB0-A1CC-6863B1AD31EF")]
-    [TypeLibType(((short)(0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISCRPropertyBag {
     }
 
@@ -254,7 +254,7 @@ namespace ParameterPromptingLib14 {
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     [ComImport()]
     [Guid("FD51A72A-3F89-11D3-A682-000000000000")]
-    [TypeLibType(((short)(0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISCRTables : System.Collections.IEnumerable {
         
         [DispId(1001)]
@@ -278,7 +278,7 @@ namespace ParameterPromptingLib14 {
             get;
         }
         
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
@@ -355,12 +355,12 @@ namespace ParameterPromptingLib14 {
     }
 
     /// <summary>
-    /// TypeLibType 2 marks the coclass as creatable. ClassInterface(0) means no class interface is
+    /// FCanCreate marks the coclass as creatable. ClassInterfaceType.None means no class interface is
     /// generated, so callers reach members only through the interfaces listed.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("C00EAD1D-9106-4CBC-985D-773B7204242F")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     public class LOVChooseDBFieldsDialogClass : ILOVChooseDBFieldsDialog, LOVChooseDBFieldsDialog {
@@ -383,14 +383,14 @@ namespace ParameterPromptingLib14 {
     }
 
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface. Event calls arrive only by DispId, so the
+    /// InterfaceIsIDispatch makes this a pure dispinterface. Event calls arrive only by DispId, so the
     /// DispIds must match the ones the source object fires.
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("4793C5FC-7895-457B-9FA0-B82383D83A8F")]
-    [TypeLibType(((short)(0x1000)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICRParameterDesignerUIStatusEvents {
         
         [DispId(1)]
@@ -413,9 +413,9 @@ namespace ParameterPromptingLib14 {
     /// providers never advise a sink.
     /// </summary>
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("ABEFB0E5-AEB9-4BBF-98D9-3D35E0AEBBFC")]
-    [TypeLibType(((short)(0x1000)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IParameterDesignerHostDialogEvents {
     }
 
@@ -425,9 +425,9 @@ namespace ParameterPromptingLib14 {
     }
 
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("13CAAC1B-06FD-4944-9C22-8ED45778462D")]
-    [TypeLibType(((short)(0x1000)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICRParameterPromptingTaskPaneEvents {
     }
 
@@ -437,9 +437,9 @@ namespace ParameterPromptingLib14 {
     }
 
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("C4243024-960E-4070-B0BE-7F5954C0DDF3")]
-    [TypeLibType(((short)(0x1000)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICRLOVDesignerEvents {
     }
 
@@ -455,8 +455,8 @@ namespace ParameterPromptingLib14 {
     }
 
     [ComImport()]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("C00FE174-BEB6-47F2-A563-33A226AD1E51")]
     [ComSourceInterfaces("ParameterPromptingLib14._ICRLOVDesignerEvents\0ParameterPromptingLib14._ICRParame" +
         "terDesignerUIStatusEvents\0\0")]
@@ -481,9 +481,9 @@ namespace ParameterPromptingLib14 {
 
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("623F066D-760F-4057-9969-3EECADBF052F")]
-    [TypeLibType(((short)(0x1000)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IParameterPromptDesignerEvents {
         
         /// <summary>
@@ -523,8 +523,8 @@ namespace ParameterPromptingLib14 {
     }
 
     [ComImport()]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ParameterPromptingLib14._IParameterPromptDesignerEvents\0ParameterPromptingL" +
         "ib14._ICRParameterDesignerUIStatusEvents\0\0")]
     [Guid("C0863D76-25A4-48BC-88EE-AB61AEF1A356")]
@@ -567,9 +567,9 @@ namespace ParameterPromptingLib14 {
     }
 
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("C07A4F8E-8B16-4504-891D-028C5E9203D6")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("ParameterPromptingLib14._ICRParameterPromptingTaskPaneEvents\0\0")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     public class ParameterPromptingTaskPaneClass : ICRParameterPromptingTaskPane, ParameterPromptingTaskPane, _ICRParameterPromptingTaskPaneEvents_Event {
@@ -598,8 +598,8 @@ namespace ParameterPromptingLib14 {
 
     [ComImport()]
     [ComSourceInterfaces("ParameterPromptingLib14._IParameterPromptRuntimeOMEvents\0\0")]
-    [ClassInterface(((short)(0)))]
-    [TypeLibType(((short)(2)))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("C0E569A9-4CEC-4790-9587-27692CAD4745")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     public class ParameterPromptRuntimeOMClass : ICRParameterPromptRuntimeOM, ParameterPromptRuntimeOM, _IParameterPromptRuntimeOMEvents_Event {
@@ -624,9 +624,9 @@ namespace ParameterPromptingLib14 {
 
     [ComImport()]
     [ComSourceInterfaces("ParameterPromptingLib14._ICRParameterDesignerUIStatusEvents\0\0")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("C05C6F69-7862-445A-9ECA-D789337BD588")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     public class PromptGroupDesignerClass : ICRPromptGroupDesigner, PromptGroupDesigner, _ICRParameterDesignerUIStatusEvents_Event {
         
@@ -649,9 +649,9 @@ namespace ParameterPromptingLib14 {
     }
 
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("C0F6E514-8D64-4B94-98A3-FD885481D7EA")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ParameterPromptingLib14._IParameterDesignerHostDialogEvents\0\0")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1040:AvoidEmptyInterfaces")]
     public class ParameterDesignerHostDialogClass : ICRParameterDesignerHostDialog, ParameterDesignerHostDialog, _IParameterDesignerHostDialogEvents_Event {
@@ -667,11 +667,11 @@ namespace ParameterPromptingLib14 {
     }
 
     /// <summary>
-    /// TypeLibType 0x210 marks the enum as hidden and restricted in the type library. The numeric
+    /// FHidden and FRestricted mark the enum as hidden and restricted in the type library. The numeric
     /// values are part of the COM contract and must not change.
     /// </summary>
     [Guid("A9EB5BE8-174F-46AF-AC3F-0D62AB69A9FD")]
-    [TypeLibType(((short)(0x210)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FRestricted)]
     public enum LOVDSSortOrderEnum {
         
         LOVDSSortOrderNoSort = 0,
