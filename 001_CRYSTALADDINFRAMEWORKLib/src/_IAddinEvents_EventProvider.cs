@@ -31,14 +31,12 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
         /// </summary>
         private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // The interface id of the outgoing event interface being requested; the container must
             // expose a connection point for exactly this id.
             Guid guid = new Guid(new byte[] { 246, 244, 211, 40, 230, 130, 72, 69, 151, 224, 144, 134, 154, 232, 1, 183 });
 			// If the server has no connection point for this id, the failure surfaces here as an
 			// exception, before any sink is created.
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-			m_ConnectionPoint = pConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList(); 
 		}
 
@@ -58,13 +56,11 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 // Each subscription gets its own sink object and cookie, so one delegate added
                 // twice makes two separate COM advisories.
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
                 // The delegate is assigned only after Advise returns; if Advise throws, nothing
                 // has been added to the list and the provider state stays as before.
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
                 // The cookie is kept on the helper because Unadvise later needs it to detach this
                 // exact sink.
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_BeforeFunctionDelegate = d;
                 // The list holds the helper and so keeps the sink alive for as long as the server
                 // may call it.
@@ -130,9 +126,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_AfterFunctionDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -179,9 +173,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_BeforeRightClickDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -227,9 +219,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_AfterRightClickDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -275,9 +265,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_BeforeDoubleClickDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -323,9 +311,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_AfterDoubleClickDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -371,9 +357,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_BeforeDocumentSaveDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -419,9 +403,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_AfterDocumentLoadDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -467,9 +449,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_BeforeDrawViewDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -515,9 +495,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_AfterDrawViewDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -563,9 +541,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_BeforeLinkExportDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -611,9 +587,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_AfterLinkExportDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -659,9 +633,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_BeforeInspectorCloseDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }
@@ -707,9 +679,7 @@ namespace CRYSTAL_ADDIN_FRAMEWORKLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _IAddinEvents_SinkHelper pNewHelper = new _IAddinEvents_SinkHelper();
-                int iCookie = 0;
-                m_ConnectionPoint.Advise((object)pNewHelper, out iCookie);
-                pNewHelper.m_dwCookie = iCookie;
+                m_ConnectionPoint.Advise(pNewHelper, out pNewHelper.m_dwCookie);
                 pNewHelper.m_BeforeMailSendDelegate = d;
                 m_aEventSinkHelpers.Add(pNewHelper);
             }

@@ -36,8 +36,6 @@ namespace ParameterPromptingLib14
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-
             System.Guid g = new System.Guid(new byte[]{
 								241,
 								47,
@@ -57,10 +55,8 @@ namespace ParameterPromptingLib14
 								150
 							});
             // FindConnectionPoint looks for the outgoing interface named by this IID on the
-            // container. The cast below fails at run time if the container does not support this
-            // event interface.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            // container. It throws if the container does not support this event interface.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             // A new empty list goes with each new connection point. Old cookies belong to the
             // released connection point and are never reused.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -69,7 +65,6 @@ namespace ParameterPromptingLib14
         public void add_OnSubmit(global::ParameterPromptingLib14._IParameterPromptRuntimeOMEvents_OnSubmitEventHandler eventSink)
         {
             global::ParameterPromptingLib14._IParameterPromptRuntimeOMEvents_SinkHelper sinkHelper;
-            int cookie;
             bool lockTaken = false;
             try
             {
@@ -83,15 +78,13 @@ namespace ParameterPromptingLib14
                     this.Init();
 
                 sinkHelper = new global::ParameterPromptingLib14._IParameterPromptRuntimeOMEvents_SinkHelper();
-                cookie = 0;
 
                 // Each handler gets its own sink helper and its own Advise call, so the source
                 // calls every subscriber separately. If Advise throws, the helper is never added
                 // to the list and no cookie is kept.
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie returned by Advise is the only key Unadvise accepts. Losing it leaves
                 // the sink connected.
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // The delegate is set after Advise returns. An event the source fires between the
                 // two steps reaches a helper whose delegate is still null, and the helper ignores
                 // it.
@@ -222,8 +215,6 @@ namespace ParameterPromptingLib14
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-
             System.Guid g = new System.Guid(new byte[]{
 								229,
 								176,
@@ -242,8 +233,7 @@ namespace ParameterPromptingLib14
 								187,
 								252
 							});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         } // Init()
 
@@ -320,8 +310,6 @@ namespace ParameterPromptingLib14
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-
             System.Guid g = new System.Guid(new byte[]{
 								109,
 								6,
@@ -340,15 +328,13 @@ namespace ParameterPromptingLib14
 								5,
 								47
 							});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         } // Init()
 
         public void add_OnNewLOV(global::ParameterPromptingLib14._IParameterPromptDesignerEvents_OnNewLOVEventHandler eventSink)
         {
             global::ParameterPromptingLib14._IParameterPromptDesignerEvents_SinkHelper sinkHelper;
-            int cookie;
             bool lockTaken = false;
             try
             {
@@ -359,10 +345,8 @@ namespace ParameterPromptingLib14
                 // All three event kinds share one connection point and one list. Removing the last
                 // sink of any kind releases the connection point for all of them.
                 sinkHelper = new global::ParameterPromptingLib14._IParameterPromptDesignerEvents_SinkHelper();
-                cookie = 0;
 
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // Each helper on this interface carries only one of its three delegates. A single
                 // helper never serves more than one event kind, and remove matches on the one
                 // delegate it has.
@@ -428,7 +412,6 @@ namespace ParameterPromptingLib14
         public void add_OnEditLOV(global::ParameterPromptingLib14._IParameterPromptDesignerEvents_OnEditLOVEventHandler eventSink)
         {
             global::ParameterPromptingLib14._IParameterPromptDesignerEvents_SinkHelper sinkHelper;
-            int cookie;
             bool lockTaken = false;
             try
             {
@@ -437,10 +420,8 @@ namespace ParameterPromptingLib14
                     this.Init();
 
                 sinkHelper = new global::ParameterPromptingLib14._IParameterPromptDesignerEvents_SinkHelper();
-                cookie = 0;
 
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnEditLOVDelegate = eventSink;
 
                 this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -503,7 +484,6 @@ namespace ParameterPromptingLib14
         public void add_OnGetNewPromptService(global::ParameterPromptingLib14._IParameterPromptDesignerEvents_OnGetNewPromptServiceEventHandler eventSink)
         {
             global::ParameterPromptingLib14._IParameterPromptDesignerEvents_SinkHelper sinkHelper;
-            int cookie;
             bool lockTaken = false;
             try
             {
@@ -512,10 +492,8 @@ namespace ParameterPromptingLib14
                     this.Init();
 
                 sinkHelper = new global::ParameterPromptingLib14._IParameterPromptDesignerEvents_SinkHelper();
-                cookie = 0;
 
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnGetNewPromptServiceDelegate = eventSink;
 
                 this.m_aEventSinkHelpers.Add(sinkHelper);
@@ -615,8 +593,6 @@ namespace ParameterPromptingLib14
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-
             System.Guid g = new System.Guid(new byte[]{
 								27,
 								172,
@@ -635,8 +611,7 @@ namespace ParameterPromptingLib14
 								70,
 								45
 							});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         } // Init()
 
@@ -679,8 +654,6 @@ namespace ParameterPromptingLib14
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-
             System.Guid g = new System.Guid(new byte[]{
 								36,
 								48,
@@ -699,8 +672,7 @@ namespace ParameterPromptingLib14
 								221,
 								243
 							});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         } // Init()
 
@@ -751,8 +723,6 @@ namespace ParameterPromptingLib14
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-
             System.Guid g = new System.Guid(new byte[]{
 								252,
 								197,
@@ -771,15 +741,13 @@ namespace ParameterPromptingLib14
 								58,
 								143
 							});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         } // Init()
 
         public void add_OkayToSave(global::ParameterPromptingLib14._ICRParameterDesignerUIStatusEvents_OkayToSaveEventHandler eventSink)
         {
             global::ParameterPromptingLib14._ICRParameterDesignerUIStatusEvents_SinkHelper sinkHelper;
-            int cookie;
             bool lockTaken = false;
             try
             {
@@ -788,10 +756,8 @@ namespace ParameterPromptingLib14
                     this.Init();
 
                 sinkHelper = new global::ParameterPromptingLib14._ICRParameterDesignerUIStatusEvents_SinkHelper();
-                cookie = 0;
 
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OkayToSaveDelegate = eventSink;
 
                 this.m_aEventSinkHelpers.Add(sinkHelper);
