@@ -23,7 +23,7 @@ public class AddinEventsTests : IDisposable
 
     static void Ignore(string module, string function, Parameters arguments) { }
 
-    // Job 1: the server's only point is _IAddinEvents', so the sink is advised on that IID.
+    // The server's only point is _IAddinEvents', so the sink is advised on that IID.
     [Fact]
     public void BeforeFunctionReachesItsHandler()
     {

@@ -8,8 +8,8 @@ public class BindingTests
 {
     const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
 
-    // Job 5 (and job 2 for the add-in framework): the declarations load and bind to the server
-    // by GUID, and every event interface is joined to its source and provider.
+    // The declarations of both libraries load and bind to the server by GUID, and every event
+    // interface is joined to its source and provider.
     [Theory]
     [InlineData(typeof(CRYSTAL_ADDIN_FRAMEWORKLib.CrystalAddinClass))]
     [InlineData(typeof(ParameterPromptingLib14.LOVDesignerClass))]
@@ -48,7 +48,7 @@ public class BindingTests
         }
     }
 
-    // Job 2: the registry paths the add-in framework names hold no empty key name; a registry
+    // The registry paths the add-in framework names hold no empty key name; a registry
     // key's name has at least one character.
     [Fact]
     public void RegistryPathsHaveNoEmptyKeyName()

@@ -28,7 +28,6 @@ public class PromptingEventsTests : IDisposable
         ((IDisposable)runtime).Dispose();
     }
 
-    // Job 3.
     [Fact]
     public void OnSubmitReachesItsHandlerWithTheSubmittedObject()
     {
@@ -41,7 +40,6 @@ public class PromptingEventsTests : IDisposable
         Assert.Same(submitted, heard);
     }
 
-    // Job 4.
     [Fact]
     public void DesignerEventsReachTheirHandlersAndTheirAnswersGoBackToTheServer()
     {
