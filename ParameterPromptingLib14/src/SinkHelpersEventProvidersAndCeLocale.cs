@@ -12,12 +12,12 @@ namespace ParameterPromptingLib14
         public global::ParameterPromptingLib14._IParameterPromptRuntimeOMEvents_OnSubmitEventHandler m_OnSubmitDelegate;
         public int m_dwCookie;
 
-        public void OnSubmit(object a)
+        public void OnSubmit(object pData)
         {
             // A helper made by add always has a delegate. The null check covers calls that arrive
             // before the delegate is assigned and helpers built with no handler.
             if (this.m_OnSubmitDelegate != null)
-                this.m_OnSubmitDelegate(a);
+                this.m_OnSubmitDelegate(pData);
         }
 
         internal _IParameterPromptRuntimeOMEvents_SinkHelper()
@@ -265,19 +265,19 @@ namespace ParameterPromptingLib14
         /// The ref flag is passed through to the handler, and any change the handler makes goes
         /// back to the caller. With no handler the flag keeps the value the caller passed in.
         /// </summary>
-        public void OnNewLOV(ref bool a)
+        public void OnNewLOV(ref bool vbProceed)
         {
             if (this.m_OnNewLOVDelegate != null)
-                this.m_OnNewLOVDelegate(ref a);
+                this.m_OnNewLOVDelegate(ref vbProceed);
         }
         /// <summary>
         /// The string is passed on unchanged. As in OnNewLOV, only the ref flag can carry a result
         /// back.
         /// </summary>
-        public void OnEditLOV(string a, ref bool b)
+        public void OnEditLOV(string URI, ref bool vbProceed)
         {
             if (this.m_OnEditLOVDelegate != null)
-                this.m_OnEditLOVDelegate(a, ref b);
+                this.m_OnEditLOVDelegate(URI, ref vbProceed);
         }
         /// <summary>
         /// This returns the handler's result to the caller. With no handler, or with a handler that
@@ -701,10 +701,10 @@ namespace ParameterPromptingLib14
         /// <summary>
         /// The flag goes to the handler by value, so nothing is sent back to the source.
         /// </summary>
-        public void OkayToSave(bool a)
+        public void OkayToSave(bool vbOkay)
         {
             if (this.m_OkayToSaveDelegate != null)
-                this.m_OkayToSaveDelegate(a);
+                this.m_OkayToSaveDelegate(vbOkay);
         }
 
         internal _ICRParameterDesignerUIStatusEvents_SinkHelper()
